@@ -33,6 +33,18 @@ namespace Infoking.BizPeri.Windows.Control
 		/// 显示行号
 		/// </summary>
 		public bool ShowRowIndex;
+
+		/// <summary>
+		/// 焦点离开网格：Mono 的 DataGrid.OnLeave 要结束 ListManager 上的编辑，未绑定数据时 ListManager
+		/// 为空会抛出异常，此时没有要结束的编辑
+		/// </summary>
+		protected override void OnLeave(System.EventArgs e)
+		{
+			if(this.ListManager != null)
+			{
+				base.OnLeave(e);
+			}
+		}
 	}
 
 	/// <summary>
