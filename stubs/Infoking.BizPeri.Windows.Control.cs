@@ -1,11 +1,7 @@
 // Stand-in for the Infoking.BizPeri.Windows.Control library, which no registry serves: only the
 // classes and members that FrmConstraintEndCase uses, each handing its work on to the Windows
 // Forms class it derives from.
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Windows.Forms;
 
 namespace Infoking.BizPeri.Windows.Control
 {

@@ -1,7 +1,6 @@
 // Stand-in for the Infoking.Common.Windows.Control library, which no registry serves: only the
 // classes that FrmConstraintEndCase uses, each handing its work on to the Windows Forms control
 // it derives from.
-using System;
 
 namespace Infoking.Common.Windows.Control
 {
