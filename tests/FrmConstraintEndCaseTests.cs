@@ -19,10 +19,8 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 		[Fact]
 		public void FormShowsWithItsTitle()
 		{
-			using(FrmConstraintEndCase form = new FrmConstraintEndCase())
+			using(FrmConstraintEndCase form = ShowForm())
 			{
-				form.Show();
-				Application.DoEvents();
 				Assert.Equal("采购订单强制结案", form.Text);
 			}
 		}
