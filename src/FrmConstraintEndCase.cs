@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Infoking.BizPeri.Windows.Control;
 using Infoking.Common.Windows.Control;
 
-using EvtaDor.BizPeri.Client.WinUI;
-
 namespace EvtaDor.BizPeri.Client.WinUI
 {
 	#region 采购订单强制结案

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EvtaDor.BizPeri.Client.WinUI;
 using Xunit;
 
 // Windows Forms under Mono wants one thread.
