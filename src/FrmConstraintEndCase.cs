@@ -54,7 +54,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		/// </summary>
 		private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
 		private Infoking.BizPeri.Windows.Control.IKDataGridEx ikDataGridEx1;
-		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKLabel lbDate;
 		private Infoking.Common.Windows.Control.IKLabel lbNo;
 		private Infoking.BizPeri.Windows.Control.IKDateTimeText dtArrivalDate;
 		private Infoking.BizPeri.Windows.Control.IKDateTimeText dtDate;
@@ -135,7 +135,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtSupplierNo = new Infoking.Common.Windows.Control.IKTextBox();
 			this.ikLabel3 = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
-			this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbDate = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel2 = new Infoking.Common.Windows.Control.IKLabel();
 			this.refNo = new Infoking.Common.Windows.Control.IKTextBox();
 			this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
@@ -164,7 +164,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel1.Controls.Add(this.txtSupplierNo);
 			this.ikPanel1.Controls.Add(this.ikLabel3);
 			this.ikPanel1.Controls.Add(this.ikLabel1);
-			this.ikPanel1.Controls.Add(this.lbShortName);
+			this.ikPanel1.Controls.Add(this.lbDate);
 			this.ikPanel1.Controls.Add(this.ikLabel2);
 			this.ikPanel1.Controls.Add(this.refNo);
 			this.ikPanel1.Controls.Add(this.lbNo);
@@ -418,15 +418,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel1.Text = "预计到货日期：";
 			this.ikLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// lbShortName
+			// lbDate
 			// 
-			this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbShortName.Location = new System.Drawing.Point(4, 112);
-			this.lbShortName.Name = "lbShortName";
-			this.lbShortName.Size = new System.Drawing.Size(96, 16);
-			this.lbShortName.TabIndex = 6;
-			this.lbShortName.Text = "订单日期：";
-			this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbDate.Location = new System.Drawing.Point(4, 112);
+			this.lbDate.Name = "lbDate";
+			this.lbDate.Size = new System.Drawing.Size(96, 16);
+			this.lbDate.TabIndex = 6;
+			this.lbDate.Text = "订单日期：";
+			this.lbDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// ikLabel2
 			// 
