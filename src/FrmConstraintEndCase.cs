@@ -49,8 +49,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		/// </summary>
 		private System.ComponentModel.IContainer components;
 		/// <summary>
-		/// Built with the components container, so it is disposed through components rather than as
-		/// a child control.
+		/// Built with the components container, so components disposes it as well as ikPanel1, its
+		/// parent.
 		/// </summary>
 		private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
 		private Infoking.BizPeri.Windows.Control.IKDataGridEx ikDataGridEx1;
